@@ -1,0 +1,70 @@
+// Stand-in for the Unity engine: only the members the scripts call.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace UnityEngine {
+	public class Component {
+		public GameObject gameObject;
+
+		public void SendMessage (string methodName, object value = null)
+		{
+			GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+				.Invoke (this, value == null ? null : new object[] { value });
+		}
+	}
+
+	public class MonoBehaviour : Component {}
+
+	public class Collider : Component {}
+
+	public class GameObject {
+		public string tag;
+
+		public T AddComponent<T> () where T : Component, new()
+		{
+			T component = new T ();
+			component.gameObject = this;
+			return component;
+		}
+	}
+
+	public static class Random {
+		public static int Range (int min, int max) { return System.Random.Shared.Next (min, max); }
+	}
+
+	public static class Application {
+		static List<string> levels = new List<string> ();
+
+		public static string loadedLevelName;
+
+		public static int loadedLevel { get { return levels.IndexOf (loadedLevelName); } }
+
+		public static void LoadLevel (string name)
+		{
+			if (!levels.Contains (name))
+				levels.Add (name);
+			loadedLevelName = name;
+			Console.WriteLine ("Loaded " + name);
+		}
+
+		public static void LoadLevel (int index) { LoadLevel (levels [index]); }
+	}
+
+	public static class PlayerPrefs {
+		public static void SetInt (string key, int value) { Console.WriteLine (key + " = " + value); }
+	}
+
+	public static class GUILayout {
+		// Set by the host's part: the button the player clicks.
+		public static string clicked;
+
+		public static void Box (string text) { Console.WriteLine (text); }
+
+		public static bool Button (string text)
+		{
+			Console.WriteLine ("[" + text + "]");
+			return text == clicked;
+		}
+	}
+}
