@@ -11,8 +11,7 @@ public class ResultManager : MonoBehaviour {
 	static string[] dugmeler = { "Levels", "Replay", "Next" };
 
 	bool acik;
-	bool kazandi;
-	int puan;
+	string baslik;
 	CallbackFunction[] geriCagirmalar;
 
 	public static ResultManager Instance {
@@ -25,8 +24,7 @@ public class ResultManager : MonoBehaviour {
 
 	public void ShowResultBox (bool win, int score, CallbackFunction[] callbacks)
 	{
-		kazandi = win;
-		puan = score;
+		baslik = (win ? "You win " : "You lose ") + new string ('*', score);
 		geriCagirmalar = callbacks;
 		acik = true;
 	}
@@ -35,7 +33,7 @@ public class ResultManager : MonoBehaviour {
 	{
 		if (!acik)
 			return;
-		GUILayout.Box ((kazandi ? "You win " : "You lose ") + new string ('*', puan));
+		GUILayout.Box (baslik);
 		for (int i = 0; i < geriCagirmalar.Length; i++) {
 			if (GUILayout.Button (dugmeler [i])) {
 				acik = false;
