@@ -130,7 +130,7 @@ public class Kazandin : MonoBehaviour {
 	void  DoNextLevel ()
 		
 	{
-		Application.LoadLevel("Menu");
+		Application.LoadLevel(Application.loadedLevel + 1);
 	}
 	
 	

@@ -1,6 +1,5 @@
 // Stand-in for the Unity engine: only the members the scripts call.
 using System;
-using System.Collections.Generic;
 using System.Reflection;
 
 namespace UnityEngine {
@@ -33,22 +32,19 @@ namespace UnityEngine {
 		public static int Range (int min, int max) { return System.Random.Shared.Next (min, max); }
 	}
 
+	// Scenes in build order: Menu, then Level1, Level2 and on.
 	public static class Application {
-		static List<string> levels = new List<string> ();
-
 		public static string loadedLevelName;
 
-		public static int loadedLevel { get { return levels.IndexOf (loadedLevelName); } }
+		public static int loadedLevel { get { return loadedLevelName == "Menu" ? 0 : int.Parse (loadedLevelName.Substring (5)); } }
 
 		public static void LoadLevel (string name)
 		{
-			if (!levels.Contains (name))
-				levels.Add (name);
 			loadedLevelName = name;
 			Console.WriteLine ("Loaded " + name);
 		}
 
-		public static void LoadLevel (int index) { LoadLevel (levels [index]); }
+		public static void LoadLevel (int index) { LoadLevel (index == 0 ? "Menu" : "Level" + index); }
 	}
 
 	public static class PlayerPrefs {

@@ -29,9 +29,10 @@ public class OyunTests {
 	}
 
 	[Fact]
-	public void LevelsButtonLoadsMenu ()
+	public void LevelsAndNextButtonsLoadMenuAndNextLevel ()
 	{
 		Assert.EndsWith ("[Levels]\nLoaded Menu\n", Oyna ("Level2", "Player", "Levels"));
+		Assert.EndsWith ("[Next]\nLoaded Level3\n", Oyna ("Level2", "Player", "Next"));
 	}
 
 	[Fact]
