@@ -1,4 +1,3 @@
-// The engine's part of one play: args are the level, the tag of what enters the goal and the button clicked.
 using UnityEngine;
 
 public class Program {

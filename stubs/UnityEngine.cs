@@ -52,7 +52,6 @@ namespace UnityEngine {
 	}
 
 	public static class GUILayout {
-		// Set by the host's part: the button the player clicks.
 		public static string clicked;
 
 		public static void Box (string text) { Console.WriteLine (text); }
