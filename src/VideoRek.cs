@@ -1,18 +1,20 @@
+using System.Collections;
 using UnityEngine;
 using UnityEngine.Advertisements;
 
 public class VideoRek : MonoBehaviour 
 {
 
-	void Start () 
+	IEnumerator Start () 
 	{
 		Advertisement.Initialize ("YOUR_GAME_ID", false);
 		
-		// Checked once at start; if no ad is ready then, none shows.
-		if (Advertisement.isReady())
+		// Initializing takes a while: wait until an ad is ready.
+		while (!Advertisement.isReady())
 		{
-			Advertisement.Show();
+			yield return null;
 		}
+		Advertisement.Show();
 	}
 	
 	void Update () 

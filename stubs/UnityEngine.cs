@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine: only the members the scripts call.
 using System;
+using System.Collections;
 using System.Reflection;
 
 namespace UnityEngine {
@@ -8,8 +9,9 @@ namespace UnityEngine {
 
 		public void SendMessage (string methodName, object value = null)
 		{
-			GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
-				.Invoke (this, value == null ? null : new object[] { value });
+			if (GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+				.Invoke (this, value == null ? null : new object[] { value }) is IEnumerator kareler)
+				while (kareler.MoveNext ()) {}
 		}
 	}
 
